@@ -558,15 +558,5 @@ namespace GRA_Programme
             // browser.
             System.Diagnostics.Process.Start("https://doi.org/10.1016/j.watres.2016.10.011");
         }
-        protected override void Dispose(bool disposing)
-        {
-            // Designer components are released only on an explicit Dispose, not from the finalizer
-            // path.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

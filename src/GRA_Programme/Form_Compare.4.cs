@@ -3,10 +3,6 @@ namespace GRA_Programme
     using System.Data.OleDb;
     using System.Windows.Forms;
 
-    using static Common_Classes.common;
-    using static GRA_Programme.Form_Main;
-    using static GRA_Programme.Form_NewScenario;
-    using static GRA_Programme.Form_RunEvent;
 
     /// <summary>
     /// The form compare.

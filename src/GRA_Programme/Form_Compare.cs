@@ -96,7 +96,7 @@ namespace GRA_Programme
         private Chart chart_CurveComparison;
         private Label label_Plots;
         private TableLayoutPanel tableLayoutPanel_Maps;
-        private Legend legend;
+        private DotSpatial.Controls.Legend legend;
         private Label label_Criticality;
         private Label label_Map1Name;
         private Label label_Map2Name;
