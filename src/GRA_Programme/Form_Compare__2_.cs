@@ -102,7 +102,7 @@ namespace GRA_Programme
                         {
                             chart_CurveComparison.Series["(1) Min"].Points.DataBindXY(MultipleStressResults_min1.Rows, "No. pipes", MultipleStressResults_min1.Rows, "Min supply failure magnitude (Ml)");
                             chart_CurveComparison.Series["(1) Mean"].Points.DataBindXY(MultipleStressResults_min1.Rows, "No. pipes", MultipleStressResults_mean1.Rows, "Mean supply failure magnitude (Ml)");
-                            chart_CurveComparison.Series["(1) Max"].Points.DataBindXY(MultipleStressResults_min1.Rows, "No. pipes", MultipleStressResults_max1.Rows, "Max supply failure magnitude (ML)");
+                            chart_CurveComparison.Series["(1) Max"].Points.DataBindXY(MultipleStressResults_min1.Rows, "No. pipes", MultipleStressResults_max1.Rows, "Max supply failure magnitude (Ml)");
                             chart_CurveComparison.Series["(2) Min"].Points.DataBindXY(MultipleStressResults_min2.Rows, "No. pipes", MultipleStressResults_min2.Rows, "Min supply failure magnitude (Ml)");
                             chart_CurveComparison.Series["(2) Mean"].Points.DataBindXY(MultipleStressResults_min2.Rows, "No. pipes", MultipleStressResults_mean2.Rows, "Mean supply failure magnitude (Ml)");
                             chart_CurveComparison.Series["(2) Max"].Points.DataBindXY(MultipleStressResults_min2.Rows, "No. pipes", MultipleStressResults_max2.Rows, "Max supply failure magnitude (Ml)");
