@@ -88,6 +88,7 @@ namespace GRA_Programme
                     PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
                 ResultsInfo.SetAccessControl(ResultsAccess);
             }
+            catch (PlatformNotSupportedException) { }
 
             catch (Exception eSystemCall)
             {
@@ -120,6 +121,7 @@ namespace GRA_Programme
                     PropagationFlags.NoPropagateInherit, AccessControlType.Allow));
                 StorageInfo.SetAccessControl(StorageAccess);
             }
+            catch (PlatformNotSupportedException) { }
 
             catch (Exception eSystemCall)
             {
