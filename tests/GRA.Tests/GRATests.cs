@@ -15,23 +15,30 @@ namespace GRA.Tests
     /// run lasts 8 h with the failure from hour 2 for 3 h and a 20 m pressure limit, so a demand
     /// of 1 L/s over the failure is 3 x 3600 x 1e-6 = 0.0108 Ml.
     /// </summary>
-    public class GRATests
+    public class GRATests : IDisposable
     {
         const int Dur = 8, FailStart = 2, FailDur = 3;
         const float LimP = 20;
         const double MlPerLps = 0.0108;
         readonly List<string> messages = new List<string>();
+        readonly List<string> folders = new List<string>();
 
         public GRATests()
         {
             Gra.ShowMessage = (text, caption) => { messages.Add(text); return DialogResult.OK; };
         }
 
+        public void Dispose()
+        {
+            foreach (string f in folders) Directory.Delete(Path.GetDirectoryName(f), true);
+        }
+
         // Copies the network into a new results folder with the HYDRAULICS SAVE line Form_New adds.
-        static string Prepare(string net, out string inp)
+        string Prepare(string net, out string inp)
         {
             string results = Path.Combine(Path.GetTempPath(), "gra_" + Guid.NewGuid().ToString("N"), "run");
             Directory.CreateDirectory(results);
+            folders.Add(results);
             inp = results + "\\" + net + ".inp";
             string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "gra", net + ".inp"));
             File.WriteAllText(inp, text.Replace("[OPTIONS]", "[OPTIONS]\nHYDRAULICS\tSAVE\t" + results + "\\TempHydFile"));
