@@ -755,6 +755,7 @@ namespace GRA_Programme
             this.Name = "Form_Compare";
             this.Text = "Results Explorer: Comparison";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Compare_FormClosing);
+            this.Load += new System.EventHandler(this.Form_Compare_Load);
             this.tableLayoutPanel_Base.ResumeLayout(false);
             this.tableLayoutPanel_Base.PerformLayout();
             this.tableLayoutPanel2.ResumeLayout(false);

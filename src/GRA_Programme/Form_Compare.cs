@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 
 using EpanetModel;  // For WDS modelling
@@ -18,6 +20,20 @@ namespace GRA_Programme
         private int SystemFailMeasure;
         private int LOS;
         private int LOS_measure;
+        private int InitComplete;
+
+        // Results of the two runs (ToolResults): the single-failure table and the 27
+        // response-curve tables of each, empty for individual-failure runs
+        private int NumComponents1;
+        private int NumComponents2;
+        private DataTable UptoSingleStressResults1;
+        private DataTable UptoSingleStressResults2;
+        private DataTable MultipleStressResults_P_DurMin1, MultipleStressResults_P_DurMean1, MultipleStressResults_P_DurMax1, MultipleStressResults_P_Mag1Min1, MultipleStressResults_P_Mag1Mean1, MultipleStressResults_P_Mag1Max1, MultipleStressResults_P_Mag2Min1, MultipleStressResults_P_Mag2Mean1, MultipleStressResults_P_Mag2Max1;
+        private DataTable MultipleStressResults_S_DurMin1, MultipleStressResults_S_DurMean1, MultipleStressResults_S_DurMax1, MultipleStressResults_S_Mag1Min1, MultipleStressResults_S_Mag1Mean1, MultipleStressResults_S_Mag1Max1, MultipleStressResults_S_Mag2Min1, MultipleStressResults_S_Mag2Mean1, MultipleStressResults_S_Mag2Max1;
+        private DataTable MultipleStressResults_C_DurMin1, MultipleStressResults_C_DurMean1, MultipleStressResults_C_DurMax1, MultipleStressResults_C_Mag1Min1, MultipleStressResults_C_Mag1Mean1, MultipleStressResults_C_Mag1Max1, MultipleStressResults_C_Mag2Min1, MultipleStressResults_C_Mag2Mean1, MultipleStressResults_C_Mag2Max1;
+        private DataTable MultipleStressResults_P_DurMin2, MultipleStressResults_P_DurMean2, MultipleStressResults_P_DurMax2, MultipleStressResults_P_Mag1Min2, MultipleStressResults_P_Mag1Mean2, MultipleStressResults_P_Mag1Max2, MultipleStressResults_P_Mag2Min2, MultipleStressResults_P_Mag2Mean2, MultipleStressResults_P_Mag2Max2;
+        private DataTable MultipleStressResults_S_DurMin2, MultipleStressResults_S_DurMean2, MultipleStressResults_S_DurMax2, MultipleStressResults_S_Mag1Min2, MultipleStressResults_S_Mag1Mean2, MultipleStressResults_S_Mag1Max2, MultipleStressResults_S_Mag2Min2, MultipleStressResults_S_Mag2Mean2, MultipleStressResults_S_Mag2Max2;
+        private DataTable MultipleStressResults_C_DurMin2, MultipleStressResults_C_DurMean2, MultipleStressResults_C_DurMax2, MultipleStressResults_C_Mag1Min2, MultipleStressResults_C_Mag1Mean2, MultipleStressResults_C_Mag1Max2, MultipleStressResults_C_Mag2Min2, MultipleStressResults_C_Mag2Mean2, MultipleStressResults_C_Mag2Max2;
 
         /// <summary>
         /// These are static, so every Form_Compare window shares one copy. Opening a second compare
@@ -115,6 +131,67 @@ namespace GRA_Programme
             // This must run first in the constructor. Anything that touches the maps, chart or
             // combo boxes has to come after this line.
             InitializeComponent();
+        }
+
+        private void Form_Compare_Load(object sender, EventArgs e)
+        {
+            //Load both results folders
+            ToolResults r1 = ToolResults.Load(Form_HomePage.Address1);
+            ToolResults r2 = ToolResults.Load(Form_HomePage.Address2);
+
+            //Run details
+            NameWDS1 = r1.NameWDS; NameWDS2 = r2.NameWDS;
+            NameRun1 = r1.NameRun; NameRun2 = r2.NameRun;
+            AnalysisType1 = r1.AnalysisType; AnalysisType2 = r2.AnalysisType;
+            SystemFailMode1 = r1.SystemFailMode; SystemFailMode2 = r2.SystemFailMode;
+            MaxMag1 = r1.MaxMag; MaxMag2 = r2.MaxMag;
+            SimDuration1 = r1.SimDuration; SimDuration2 = r2.SimDuration;
+            SystemFailStart1 = r1.SystemFailStart; SystemFailStart2 = r2.SystemFailStart;
+            SystemFailDur1 = r1.SystemFailDur; SystemFailDur2 = r2.SystemFailDur;
+            DemIncrease1 = r1.DemIncrease; DemIncrease2 = r2.DemIncrease;
+            ContamRate1 = r1.ContamRate; ContamRate2 = r2.ContamRate;
+            LimPressure1 = r1.LimPressure; LimPressure2 = r2.LimPressure;
+            LimContam1 = r1.LimContam; LimContam2 = r2.LimContam;
+            NumRandom1 = r1.NumRandom; NumRandom2 = r2.NumRandom;
+            Seed1 = r1.Seed; Seed2 = r2.Seed;
+            ComponentIDs1 = r1.ComponentIDs; ComponentIDs2 = r2.ComponentIDs;
+
+            //Tables
+            NumComponents1 = r1.NumComponents; NumComponents2 = r2.NumComponents;
+            UptoSingleStressResults1 = r1.UptoSingleStressResults; UptoSingleStressResults2 = r2.UptoSingleStressResults;
+            foreach (string key in r1.Tables.Keys)
+            {
+                GetType().GetField("MultipleStressResults_" + key + "1", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, r1.Tables[key]);
+                GetType().GetField("MultipleStressResults_" + key + "2", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, r2.Tables[key]);
+            }
+
+            //Labels
+            label_NameWDS1_inp.Text = NameWDS1; label_NameWDS2_inp.Text = NameWDS2;
+            label_NameRun1_inp.Text = NameRun1; label_NameRun2_inp.Text = NameRun2;
+            label_AnalysisType1_inp.Text = AnalysisTypeText(AnalysisType1); label_AnalysisType2_inp.Text = AnalysisTypeText(AnalysisType2);
+            label_FailureMode1_inp.Text = new[] { "Pipe failure", "Pump failure", "Demand increase", "Contaminant intrusion" }[SystemFailMode1 - 1];
+            label_Map1Name.Text = NameWDS1 + " (" + NameRun1 + ")";
+            label_Map2Name.Text = NameWDS2 + " (" + NameRun2 + ")";
+            label_Criticality.Text = new[] { "Pipe criticality under single pipe failure", "Pump criticality under single pump failure",
+                "Node criticality under single node demand increase", "Node criticality under single node contaminant intrusion" }[SystemFailMode1 - 1];
+
+            //Settings
+            string components = new[] { "pipes", "pumps", "nodes", "nodes" }[SystemFailMode1 - 1];
+            comboBox_SystemFailMeasure.Items.AddRange(new object[] { "Number of " + components + " failed", "Percentage of " + components + " failed" });
+            if (SystemFailMode1 == 4) comboBox_LOS.Items.Add("Contamination");
+            comboBox_SystemFailMeasure.SelectedIndex = 0;
+            comboBox_LOS.SelectedIndex = 0;
+            comboBox_LOSmeasure.SelectedIndex = 0;
+
+            //Draw maps and curves
+            InitComplete = 1;
+            UpdateMaps();
+            comboBox_SystemFailMeasure_SelectedIndexChanged(this, EventArgs.Empty);
+        }
+
+        public static string AnalysisTypeText(int AnalysisType)
+        {
+            return new[] { "Individual failures only", "Full global resilience analysis", "Partial global resilience analysis" }[AnalysisType - 1];
         }
 
         private void label3_Click(object sender, EventArgs e)
