@@ -11,6 +11,10 @@ using GRA_Programme;
 using Xunit;
 using static GRA.Tests.RegistrationTests;
 
+// The EPANET toolkit keeps one open project and Mono's forms share one driver, so the test
+// classes (analysis runs, forms) run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GRA.Tests
 {
     /// <summary>
