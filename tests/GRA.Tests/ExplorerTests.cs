@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using DotSpatial.Controls;
@@ -27,11 +26,7 @@ namespace GRA.Tests
 
         public void Dispose() { gra.Dispose(); }
 
-        string Run(int type, int numRandom, int maxMag)
-        {
-            MethodInfo run = typeof(GRATests).GetMethod("Run", BindingFlags.NonPublic | BindingFlags.Instance);
-            return (string)run.Invoke(gra, new object[] { "pipes", 1, type, numRandom, maxMag, 0f, 0, 0f });
-        }
+        string Run(int type, int numRandom, int maxMag) => gra.Run("pipes", 1, type, numRandom, maxMag);
 
         static string[] Lines(string folder, string name) => File.ReadAllLines(folder + "\\" + name + ".txt");
 

@@ -45,7 +45,7 @@ namespace GRA.Tests
             return results;
         }
 
-        string Run(string net, int mode, int type, int numRandom = 0, int maxMag = 1, float demInc = 0, int contam = 0, float limContam = 0)
+        internal string Run(string net, int mode, int type, int numRandom = 0, int maxMag = 1, float demInc = 0, int contam = 0, float limContam = 0)
         {
             string inp, results = Prepare(net, out inp), report = results + "\\report.rpt";
             Assert.Equal(0, Gra.GRA_TestRun(inp, results, report));
