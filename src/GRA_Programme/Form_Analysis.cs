@@ -35,13 +35,11 @@ namespace GRA_Programme
             label_NameWDS_inp.Text = Results.NameWDS;
             label_NameRun_inp.Text = Results.NameRun;
             label_AnalysisType_inp.Text = Form_Compare.AnalysisTypeText(Results.AnalysisType);
-            label_FailureMode_inp.Text = new[] { "Pipe failure", "Pump failure", "Demand increase", "Contaminant intrusion" }[Results.SystemFailMode - 1];
-            label_Criticality.Text = new[] { "Pipe criticality under single pipe failure", "Pump criticality under single pump failure",
-                "Node criticality under single node demand increase", "Node criticality under single node contaminant intrusion" }[Results.SystemFailMode - 1];
+            label_FailureMode_inp.Text = Form_Compare.FailureModeText(Results.SystemFailMode);
+            label_Criticality.Text = Form_Compare.CriticalityText(Results.SystemFailMode);
 
             //Settings
-            string components = new[] { "pipes", "pumps", "nodes", "nodes" }[Results.SystemFailMode - 1];
-            comboBox_SystemFailMeasure.Items.AddRange(new object[] { "Number of " + components + " failed", "Percentage of " + components + " failed" });
+            comboBox_SystemFailMeasure.Items.AddRange(Form_Compare.SystemFailMeasureItems(Results.SystemFailMode));
             if (Results.SystemFailMode == 4) comboBox_LOS.Items.Add("Contamination");
             comboBox_SystemFailMeasure.SelectedIndex = 0;
             comboBox_LOS.SelectedIndex = 0;

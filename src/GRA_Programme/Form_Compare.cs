@@ -169,15 +169,13 @@ namespace GRA_Programme
             label_NameWDS1_inp.Text = NameWDS1; label_NameWDS2_inp.Text = NameWDS2;
             label_NameRun1_inp.Text = NameRun1; label_NameRun2_inp.Text = NameRun2;
             label_AnalysisType1_inp.Text = AnalysisTypeText(AnalysisType1); label_AnalysisType2_inp.Text = AnalysisTypeText(AnalysisType2);
-            label_FailureMode1_inp.Text = new[] { "Pipe failure", "Pump failure", "Demand increase", "Contaminant intrusion" }[SystemFailMode1 - 1];
+            label_FailureMode1_inp.Text = FailureModeText(SystemFailMode1);
             label_Map1Name.Text = NameWDS1 + " (" + NameRun1 + ")";
             label_Map2Name.Text = NameWDS2 + " (" + NameRun2 + ")";
-            label_Criticality.Text = new[] { "Pipe criticality under single pipe failure", "Pump criticality under single pump failure",
-                "Node criticality under single node demand increase", "Node criticality under single node contaminant intrusion" }[SystemFailMode1 - 1];
+            label_Criticality.Text = CriticalityText(SystemFailMode1);
 
             //Settings
-            string components = new[] { "pipes", "pumps", "nodes", "nodes" }[SystemFailMode1 - 1];
-            comboBox_SystemFailMeasure.Items.AddRange(new object[] { "Number of " + components + " failed", "Percentage of " + components + " failed" });
+            comboBox_SystemFailMeasure.Items.AddRange(SystemFailMeasureItems(SystemFailMode1));
             if (SystemFailMode1 == 4) comboBox_LOS.Items.Add("Contamination");
             comboBox_SystemFailMeasure.SelectedIndex = 0;
             comboBox_LOS.SelectedIndex = 0;
@@ -192,6 +190,23 @@ namespace GRA_Programme
         public static string AnalysisTypeText(int AnalysisType)
         {
             return new[] { "Individual failures only", "Full global resilience analysis", "Partial global resilience analysis" }[AnalysisType - 1];
+        }
+
+        public static string FailureModeText(int SystemFailMode)
+        {
+            return new[] { "Pipe failure", "Pump failure", "Demand increase", "Contaminant intrusion" }[SystemFailMode - 1];
+        }
+
+        public static string CriticalityText(int SystemFailMode)
+        {
+            return new[] { "Pipe criticality under single pipe failure", "Pump criticality under single pump failure",
+                "Node criticality under single node demand increase", "Node criticality under single node contaminant intrusion" }[SystemFailMode - 1];
+        }
+
+        public static string[] SystemFailMeasureItems(int SystemFailMode)
+        {
+            string components = new[] { "pipes", "pumps", "nodes", "nodes" }[SystemFailMode - 1];
+            return new[] { "Number of " + components + " failed", "Percentage of " + components + " failed" };
         }
 
         private void label3_Click(object sender, EventArgs e)
