@@ -596,6 +596,7 @@ namespace GRA_Programme
                         MessageBox.Show("Please enter a random seed or select 'automatic'", "Error");
                         return;
                     }
+                    Seed = Convert.ToInt32(textBox_Seed.Text.Trim());
                 }
                     else
                     {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GRA_Programme;
@@ -34,28 +35,36 @@ namespace GRA.Tests
             Form_HomePage.LinkLimit = 1000;
             try
             {
-                using (Form_New form = new Form_New())
+                // The same partial analysis with user seed 42 made twice, as a user would.
+                foreach (string run in new[] { "run1", "run2" })
                 {
-                    form.Show();
-                    closer.Start();
-                    // What the browse button sets for the chosen file.
-                    RegistrationTests.Field<TextBox>(form, "textBox_InpLocation").Text = inp;
-                    Form_New.Root_inp = root;
-                    Form_New.Name_inp = "pipes.inp";
-                    Form_New.Address_inp2 = root + "\\InpFile.inp";
-                    Form_New.Address_report = root + "\\report.rpt";
-                    RegistrationTests.Field<TextBox>(form, "textBox_SaveLocation").Text = root;
-                    RegistrationTests.Field<TextBox>(form, "textBox_RunName").Text = "run1";
-                    RegistrationTests.Field<TextBox>(form, "textBox_dur").Text = "8";
-                    RegistrationTests.Field<TextBox>(form, "textBox_FailStartTime").Text = "2";
-                    RegistrationTests.Field<TextBox>(form, "textBox_FailDur").Text = "3";
-                    RegistrationTests.Field<TextBox>(form, "textBox_MinPressure").Text = "20";
-                    RegistrationTests.Field<RadioButton>(form, "radio_IndividualFailures").Checked = true;
-                    RegistrationTests.Field<RadioButton>(form, "radioButton_Pipe").Checked = true;
+                    using (Form_New form = new Form_New())
+                    {
+                        form.Show();
+                        closer.Start();
+                        // What the browse button sets for the chosen file.
+                        RegistrationTests.Field<TextBox>(form, "textBox_InpLocation").Text = inp;
+                        Form_New.Root_inp = root;
+                        Form_New.Name_inp = "pipes.inp";
+                        Form_New.Address_inp2 = root + "\\InpFile.inp";
+                        Form_New.Address_report = root + "\\report.rpt";
+                        RegistrationTests.Field<TextBox>(form, "textBox_SaveLocation").Text = root;
+                        RegistrationTests.Field<TextBox>(form, "textBox_RunName").Text = run;
+                        RegistrationTests.Field<TextBox>(form, "textBox_dur").Text = "8";
+                        RegistrationTests.Field<TextBox>(form, "textBox_FailStartTime").Text = "2";
+                        RegistrationTests.Field<TextBox>(form, "textBox_FailDur").Text = "3";
+                        RegistrationTests.Field<TextBox>(form, "textBox_MinPressure").Text = "20";
+                        RegistrationTests.Field<RadioButton>(form, "radio_PartialGRA").Checked = true;
+                        RegistrationTests.Field<TextBox>(form, "textBox_NumRandom").Text = "3";
+                        RegistrationTests.Field<TextBox>(form, "textBox_MaxMag").Text = "2";
+                        RegistrationTests.Field<RadioButton>(form, "radioButton_SeedUser").Checked = true;
+                        RegistrationTests.Field<TextBox>(form, "textBox_Seed").Text = "42";
+                        RegistrationTests.Field<RadioButton>(form, "radioButton_Pipe").Checked = true;
 
-                    Click(form, "button_Initialise_Click");
-                    Assert.True(RegistrationTests.Field<Button>(form, "button_Run").Enabled);
-                    Click(form, "button_Run_Click");
+                        Click(form, "button_Initialise_Click");
+                        Assert.True(RegistrationTests.Field<Button>(form, "button_Run").Enabled);
+                        Click(form, "button_Run_Click");
+                    }
                 }
             }
             finally
@@ -65,10 +74,14 @@ namespace GRA.Tests
                 Form_HomePage.LinkLimit = 0;
             }
 
-            string results = Path.Combine(root, "run1");
+            string results = Path.Combine(root, "run1"), again = Path.Combine(root, "run2");
             Assert.True(File.Exists(Path.Combine(results, "Complete.txt")));
             Assert.Equal("pipes", File.ReadAllText(Path.Combine(results, "NameWDS.txt")));
-            Assert.Equal(new[] { "MessageBox:Analysis complete", "Form_Analysis" }, closed.ConvertAll(c => c.StartsWith("Form_Analysis") ? "Form_Analysis" : c.Replace("MessageBoxForm", "MessageBox")));
+            Assert.Equal("42", File.ReadAllText(Path.Combine(results, "Seed.txt")));
+            foreach (string f in new[] { "StressMags.txt", "FailureStatus_pipes.txt" })
+                Assert.Equal(File.ReadAllLines(Path.Combine(results, f)), File.ReadAllLines(Path.Combine(again, f)));
+            string[] shown = { "MessageBox:Analysis complete", "Form_Analysis" };
+            Assert.Equal(shown.Concat(shown), closed.ConvertAll(c => c.StartsWith("Form_Analysis") ? "Form_Analysis" : c.Replace("MessageBoxForm", "MessageBox")));
             Directory.Delete(root, true);
         }
 
