@@ -231,10 +231,10 @@ namespace GRA_Programme
             }
 
             // Save user inputs
-            Name_inp = Name_inp.Remove(Name_inp.Length - 4);
-            // Name_inp has just lost its last four characters, the ".inp" extension, so "net1.inp"
-            // becomes "net1" for GRA_SaveInputs and GRA_ExtractSummary. The report path moves into
-            // the run folder.
+            string Name_wds = Name_inp.Remove(Name_inp.Length - 4);
+            // Name_wds is Name_inp without its last four characters, the ".inp" extension, so
+            // "net1.inp" gives "net1" for GRA_SaveInputs and GRA_ExtractSummary. Name_inp keeps
+            // its extension for a later Run. The report path moves into the run folder.
             Address_report = Address_results + "\\report.rpt";
             try
             {
@@ -243,7 +243,7 @@ namespace GRA_Programme
                 GRACode.GRA.GRA_SaveInputs(SeedMode, Seed, NumRandom, LOS_contam, LOS_pressure, Contam_flow, Demand_increase,
                 Stress_dur, Stress_start, SystemFailMode, AnalysisType,
                 Address_inp, Address_results, Address_report,
-                DurationUser, Name_inp, RunName, MaxMag);
+                DurationUser, Name_wds, RunName, MaxMag);
             }
             catch (Exception eSystemCall)
             {
@@ -270,7 +270,7 @@ namespace GRA_Programme
                       Contam_flow, MaxMag);
                     // Summary extraction follows only the sampled run, and it gets the name
                     // without its extension.
-                    GRACode.GRA.GRA_ExtractSummary(Name_inp, Address_results, SystemFailMode, NumRandom);
+                    GRACode.GRA.GRA_ExtractSummary(Name_wds, Address_results, SystemFailMode, NumRandom);
 
                 }
             }
@@ -582,13 +582,14 @@ namespace GRA_Programme
             
             if (radio_FullGRA.Checked | radio_PartialGRA.Checked)
             {
-                // Only presence is checked here. The number itself was parsed into NumRandom by
-                // textBox_NumRandom_TextChanged, which accepts positive integers only.
+                // textBox_NumRandom_TextChanged accepts positive integers only, so the box is
+                // re-read here after an individual-failures Initialise has set NumRandom to zero.
                 if (string.IsNullOrEmpty(textBox_NumRandom.Text))
                 {
                     MessageBox.Show("Please enter number of random samples required", "Error");
                     return;
                 }
+                NumRandom = Convert.ToInt32(textBox_NumRandom.Text.Trim());
                 if (radioButton_SeedUser.Checked)
                 {
                     if (string.IsNullOrEmpty(textBox_Seed.Text))
@@ -1190,8 +1191,8 @@ namespace GRA_Programme
 
             if (textBox_NumRandom.Text != string.Empty)
             {
-                // Parsed straight into NumRandom. Initialise only checks that the box is not
-                // empty.
+                // Parsed straight into NumRandom. Initialise reads the box again for a sampled
+                // analysis.
                 if (!int.TryParse(textBox_NumRandom.Text, out NumRandom) || (Convert.ToInt32(textBox_NumRandom.Text.Trim()) <= 0))
                 {
                     textBox_NumRandom.Text = string.Empty;
@@ -1243,6 +1244,7 @@ namespace GRA_Programme
         {
             Form_About AboutDialog = new Form_About();
             AboutDialog.ShowDialog();
+            AboutDialog.Dispose();
         }
 
         private void globalResilienceAnalysisMethodologyToolStripMenuItem_Click(object sender, EventArgs e)

@@ -61,6 +61,19 @@ namespace GRA.Tests
                         RegistrationTests.Field<TextBox>(form, "textBox_Seed").Text = "42";
                         RegistrationTests.Field<RadioButton>(form, "radioButton_Pipe").Checked = true;
 
+                        if (run == "run1")
+                        {
+                            // Individual failures first, then back to partial with the boxes still filled.
+                            RegistrationTests.Field<RadioButton>(form, "radio_IndividualFailures").Checked = true;
+                            Click(form, "button_Initialise_Click");
+                            RegistrationTests.Field<RadioButton>(form, "radio_PartialGRA").Checked = true;
+                            // A run that fails at saving, retried under another run name.
+                            RegistrationTests.Field<TextBox>(form, "textBox_RunName").Text = "failed";
+                            Click(form, "button_Initialise_Click");
+                            Directory.CreateDirectory(Path.Combine(root, "failed", "NameWDS.txt"));
+                            Click(form, "button_Run_Click");
+                            RegistrationTests.Field<TextBox>(form, "textBox_RunName").Text = run;
+                        }
                         Click(form, "button_Initialise_Click");
                         Assert.True(RegistrationTests.Field<Button>(form, "button_Run").Enabled);
                         Click(form, "button_Run_Click");
@@ -78,10 +91,12 @@ namespace GRA.Tests
             Assert.True(File.Exists(Path.Combine(results, "Complete.txt")));
             Assert.Equal("pipes", File.ReadAllText(Path.Combine(results, "NameWDS.txt")));
             Assert.Equal("42", File.ReadAllText(Path.Combine(results, "Seed.txt")));
+            Assert.Equal("3", File.ReadAllText(Path.Combine(results, "NumRandom.txt")));
+            Assert.True(File.Exists(Path.Combine(results, "pipes.inp")));
             foreach (string f in new[] { "StressMags.txt", "FailureStatus_pipes.txt" })
                 Assert.Equal(File.ReadAllLines(Path.Combine(results, f)), File.ReadAllLines(Path.Combine(again, f)));
             string[] shown = { "MessageBox:Analysis complete", "Form_Analysis" };
-            Assert.Equal(shown.Concat(shown), closed.ConvertAll(c => c.StartsWith("Form_Analysis") ? "Form_Analysis" : c.Replace("MessageBoxForm", "MessageBox")));
+            Assert.Equal(new[] { "MessageBox:Error" }.Concat(shown).Concat(shown), closed.ConvertAll(c => c.StartsWith("Form_Analysis") ? "Form_Analysis" : c.Replace("MessageBoxForm", "MessageBox")));
             Directory.Delete(root, true);
         }
 
