@@ -99,6 +99,7 @@ namespace GRA_Programme
         {
             Form_About a = new Form_About();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void globalResilienceAnalysisMethodologyToolStripMenuItem_Click(object sender, EventArgs e)

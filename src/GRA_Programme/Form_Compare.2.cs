@@ -10,6 +10,7 @@ namespace GRA_Programme
             Form_About a = new Form_About();
             // ShowDialog blocks input to this window until the About dialog closes.
             a.ShowDialog();
+            a.Dispose();
         }
 
 

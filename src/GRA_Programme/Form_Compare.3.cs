@@ -550,6 +550,7 @@ namespace GRA_Programme
             // ShowDialog is modal, so this form cannot be used until the summary window is closed.
             // The counts are read fresh from disk on every click.
             Form_SummD.ShowDialog();
+            Form_SummD.Dispose();
 
         }
         private void globalResilienceAnalysisMethodologyToolStripMenuItem_Click(object sender, EventArgs e)

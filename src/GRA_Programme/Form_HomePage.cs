@@ -1425,6 +1425,7 @@ namespace GRA_Programme
             // Modal; the home page is blocked until the About form closes.
             Form_About about = new Form_About();
             about.ShowDialog();
+            about.Dispose();
         }
 
         /// <summary>
