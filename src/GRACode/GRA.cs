@@ -15,9 +15,8 @@ namespace GRACode
 {
     /// <summary>
     /// The resilience analysis called from Form_New: test run, initialisation, saving the inputs,
-    /// the failure simulations and the summary of their results (see shared/DESIGN.md, "The
-    /// analysis" and "The results folder"). Failure modes: 1 pipes, 2 pumps, 3 demand nodes,
-    /// 4 all junctions (contamination). Analysis types: 1 individual, 2 full, 3 partial.
+    /// the failure simulations and the summary of their results. Failure modes: 1 pipes, 2 pumps,
+    /// 3 demand nodes, 4 all junctions (contamination). Analysis types: 1 individual, 2 full, 3 partial.
     /// </summary>
     public static class GRA
     {

@@ -166,7 +166,7 @@ namespace GRA_Programme
             MultipleStressResults_C_Mag2Max2.Columns.Clear();
 
             // Rows of analysis 2 tables are cleared last. No table is disposed here, only
-            // emptied.</thinking>
+            // emptied.
             UptoSingleStressResults2.Clear();
             MultipleStressResults_P_DurMin2.Clear();
             MultipleStressResults_P_DurMean2.Clear();

@@ -111,9 +111,8 @@ namespace GRA_Programme
             }
             try
             { 
-                // Path.Combine with one argument returns it unchanged, so this applies the same
-                // rule to the run folder itself, which holds the result files.
-                DirectoryInfo StorageInfo = new DirectoryInfo(Path.Combine(Address_results));
+                // This applies the same rule to the run folder itself, which holds the result files.
+                DirectoryInfo StorageInfo = new DirectoryInfo(Address_results);
                 DirectorySecurity StorageAccess = StorageInfo.GetAccessControl();
                 StorageAccess.AddAccessRule(new FileSystemAccessRule(WindowsIdentity.GetCurrent().User,
                     FileSystemRights.FullControl,
@@ -683,7 +682,7 @@ namespace GRA_Programme
             if (Result1 != 0) { button_Run.Enabled = true; }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form_New_Load(object sender, EventArgs e)
         {
 
         }
@@ -739,10 +738,9 @@ namespace GRA_Programme
             {
                 // Look for demand data in the junctions section
                 StreamReader stream1 = new StreamReader(textBox_InpLocation.Text);
-                // numpipes works as a found flag. It becomes 1 once any junction line carries a
-                // demand value.
+                // demandFound becomes 1 once any junction line carries a demand value.
                 string line;
-                int numpipes = 0;
+                int demandFound = 0;
                 char[] delimiterChars = {' ', '\t'};
                 while (stream1.Peek() >= 0)
                 {
@@ -766,7 +764,7 @@ namespace GRA_Programme
                                 {
                                     if (!wordsjunctions[2].StartsWith(";")) // Demand is not a comment
                                     {
-                                        numpipes = 1;
+                                        demandFound = 1;
                                     }
                                 }
                                 line = stream1.ReadLine(); // Next line
@@ -787,7 +785,7 @@ namespace GRA_Programme
                 stream1.Close();
                 // No message is shown. Clearing the box fires textBox_InpLocation_TextChanged,
                 // which empties Address_inp.
-                if (numpipes == 0) // No demand data found
+                if (demandFound == 0) // No demand data found
                 {
                     textBox_InpLocation.Text = string.Empty;
                 }
@@ -2723,7 +2721,7 @@ namespace GRA_Programme
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "Form_New";
             this.Text = "New Global Resilience Analysis";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Form_New_Load);
             this.tab_Inputs.ResumeLayout(false);
             this.tabPage_Settings.ResumeLayout(false);
             this.tabPage_Settings.PerformLayout();
